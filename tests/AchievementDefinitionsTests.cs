@@ -36,18 +36,13 @@ public class AchievementDefinitionsTests
     [Fact]
     public void CatalogueKeepsItsRules()
     {
-        HashSet<string> missionIds = new HashSet<string>();
-        HashSet<string> allIds = new HashSet<string>();
+        HashSet<string> ids = new HashSet<string>();
         foreach (var (list, type) in new[] { (AchievementDefinitions.MISSIONS, "mission"), (AchievementDefinitions.ACHIEVEMENTS, "achievement") })
         {
             foreach (Dictionary<string, object> entry in list)
             {
                 string id = (string)entry[AchievementDefinitions.ID_KEY];
-                Assert.True(allIds.Add(id), "duplicate id " + id);
-                if (type == "mission")
-                {
-                    missionIds.Add(id);
-                }
+                Assert.True(ids.Add(id), "duplicate id " + id);
                 Assert.Equal(type, entry[AchievementDefinitions.TYPE_KEY]);
                 foreach (object amount in ((Dictionary<string, object>)entry[AchievementDefinitions.REQUIREMENTS_KEY]).Values)
                 {
@@ -61,7 +56,7 @@ public class AchievementDefinitionsTests
             {
                 foreach (string id in (List<object>)prereq)
                 {
-                    Assert.Contains(id, missionIds);
+                    Assert.NotNull(Find(AchievementDefinitions.MISSIONS, id));
                 }
             }
         }
